@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// them.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 
 	/// <summary>
