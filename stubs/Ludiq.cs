@@ -1,7 +1,7 @@
 // Small working replacement for the Ludiq reflection invokers and accessors, written from their
 // callers in src/: each wraps the MethodInfo or PropertyInfo it is given and calls it through
-// reflection. Every Invoke overload is declared on its own generic class, so that a call names it
-// on that exact instantiation.
+// reflection; Invoke with the target alone passes each parameter its default value. Every Invoke
+// overload is declared on its own generic class, so that a call names it on that exact instantiation.
 using System.Reflection;
 
 namespace Ludiq
