@@ -25,12 +25,12 @@ namespace Ludiq.Generated.Aot
 			// a bool result. This makes the generic instantiation named here the same one a
 			// reflection call on the operator needs. Changing any type argument would name a
 			// different instantiation.
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced: this one with the operands, and the next with
 			// only the target. That way each overload is named for these type arguments. The
 			// target is null because the operator is static.
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -43,9 +43,9 @@ namespace Ludiq.Generated.Aot
 			var x_op_Implicit = (bool)a;
 			// One Object parameter and a bool result, matching the conversion operator's
 			// signature.
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -55,9 +55,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default(UnityEngine.Object);
 			// With both operands null, != gives false, the negation of the == result above.
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -69,9 +69,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -79,9 +79,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -90,9 +90,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -101,9 +101,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -111,9 +111,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -122,9 +122,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -133,9 +133,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -143,9 +143,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -154,9 +154,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -165,9 +165,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -175,9 +175,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -186,9 +186,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -197,9 +197,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -207,9 +207,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -218,9 +218,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -229,9 +229,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -239,9 +239,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -250,9 +250,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -261,9 +261,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -271,9 +271,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -282,9 +282,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -293,9 +293,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -303,9 +303,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -314,9 +314,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -325,9 +325,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -335,9 +335,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -346,9 +346,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -362,11 +362,11 @@ namespace Ludiq.Generated.Aot
 			var x_Evaluate =  a.Evaluate(time);
 			// For an instance invoker the first type argument is the declaring type, followed by
 			// the float parameter and the float result.
-			var t0 = new Ludiq.InstanceFunctionInvoker<UnityEngine.AnimationCurve, float, float>(null);
+			var invoker = new Ludiq.InstanceFunctionInvoker<UnityEngine.AnimationCurve, float, float>(null);
 			// The target is passed as null; the call serves to name the overload with one float
 			// argument.
-			t0.Invoke(null, time);
-			t0.Invoke(null);
+			invoker.Invoke(null, time);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -379,9 +379,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -389,9 +389,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -400,9 +400,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -411,9 +411,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -421,9 +421,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -432,9 +432,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -443,9 +443,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -453,9 +453,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -464,9 +464,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -475,9 +475,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -485,9 +485,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -496,9 +496,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -507,9 +507,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -517,9 +517,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -528,9 +528,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -539,9 +539,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -549,9 +549,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -560,9 +560,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -571,9 +571,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -581,9 +581,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -592,9 +592,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -608,11 +608,11 @@ namespace Ludiq.Generated.Aot
 			 a.SetBool(name, value);
 			// SetBool returns void, so this is an action invoker. Its type arguments are the
 			// target type and then the parameter types, with no result type.
-			var t0 = new Ludiq.InstanceActionInvoker<UnityEngine.Animator, string, bool>(null);
+			var invoker = new Ludiq.InstanceActionInvoker<UnityEngine.Animator, string, bool>(null);
 			// The arguments follow the declared order, name before value. Swapping the type
 			// arguments above would name a different instantiation.
-			t0.Invoke(null, name, value);
-			t0.Invoke(null);
+			invoker.Invoke(null, name, value);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -621,9 +621,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -631,9 +631,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -642,9 +642,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -656,9 +656,9 @@ namespace Ludiq.Generated.Aot
 			// Reading the property directly references its getter.
 			var x_get_productName = Application.productName;
 			// The accessor's type argument matches the property's string type.
-			var t0 = new Ludiq.StaticPropertyAccessor<string>(null);
+			var accessor = new Ludiq.StaticPropertyAccessor<string>(null);
 			// GetValue takes null as its target because the property is static.
-			t0.GetValue(null);
+			accessor.GetValue(null);
 		}
 
 		/// <summary>
@@ -673,9 +673,9 @@ namespace Ludiq.Generated.Aot
 			 Application.Quit();
 			// A static void method with no parameters needs no type arguments, so the invoker is
 			// non-generic.
-			var t0 = new Ludiq.StaticActionInvoker(null);
-			t0.Invoke(null);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticActionInvoker(null);
+			invoker.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -684,9 +684,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Equality = a == b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -694,9 +694,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			var x_op_Implicit = (bool)a;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -705,9 +705,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			var x_op_Inequality = a != b;
-			var t0 = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			t0.Invoke(null, a, b);
-			t0.Invoke(null);
+			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
 		}
 
 	}
