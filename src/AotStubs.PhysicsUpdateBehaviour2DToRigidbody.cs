@@ -25,7 +25,7 @@ namespace Ludiq.Generated.Aot
 		// Only the static type of the operand matters for which operator gets referenced, so a
 		// default value is enough and no real instance is needed.
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		// The type arguments must match the operator signature exactly, here Object in and bool
 		// out. A generic wrapper with different arguments is a separate instantiation and would
 		// not keep this one alive.
@@ -44,7 +44,7 @@ namespace Ludiq.Generated.Aot
 		UnityEngine.Object b = default(UnityEngine.Object);
 		// The equality and inequality operators on UnityEngine.Object are separate members. Each
 		// one needs its own direct use and its own invoker, even though the bodies look alike.
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -54,7 +54,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -63,7 +63,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_PlatformEffector2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -73,7 +73,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -83,7 +83,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -92,7 +92,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -102,7 +102,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -112,7 +112,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -121,7 +121,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_PointEffector2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -131,7 +131,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -141,7 +141,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -150,7 +150,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_PolygonCollider2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -160,7 +160,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -170,7 +170,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -179,7 +179,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Projector_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -189,7 +189,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -199,7 +199,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -208,7 +208,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_QualitySettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -218,7 +218,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -231,7 +231,7 @@ namespace Ludiq.Generated.Aot
 		float z = default(float);
 		// Quaternion.Euler has more than one overload. Passing three floats pins the float, float,
 		// float version, matched by the three float type arguments on the invoker.
-		UnityEngine.Quaternion temp = UnityEngine.Quaternion.Euler(x, y, z);
+		UnityEngine.Quaternion result = UnityEngine.Quaternion.Euler(x, y, z);
 		var invoker = new StaticFunctionInvoker<float, float, float, UnityEngine.Quaternion>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, x, y, z);
 		invoker.Invoke(null);
@@ -244,7 +244,7 @@ namespace Ludiq.Generated.Aot
 		// instantiation of a generic.
 		UnityEngine.Quaternion lhs = default(UnityEngine.Quaternion);
 		UnityEngine.Quaternion rhs = default(UnityEngine.Quaternion);
-		bool temp = lhs == rhs;
+		bool result = lhs == rhs;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, lhs, rhs);
 		invoker.Invoke(null);
@@ -254,7 +254,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Quaternion lhs = default(UnityEngine.Quaternion);
 		UnityEngine.Quaternion rhs = default(UnityEngine.Quaternion);
-		bool temp = lhs != rhs;
+		bool result = lhs != rhs;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, lhs, rhs);
 		invoker.Invoke(null);
@@ -265,7 +265,7 @@ namespace Ludiq.Generated.Aot
 		UnityEngine.Quaternion a = default(UnityEngine.Quaternion);
 		UnityEngine.Quaternion b = default(UnityEngine.Quaternion);
 		// This is quaternion times quaternion, which composes two rotations.
-		UnityEngine.Quaternion temp = a * b;
+		UnityEngine.Quaternion result = a * b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -275,7 +275,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Quaternion rotation = default(UnityEngine.Quaternion);
 		UnityEngine.Vector3 point = default(UnityEngine.Vector3);
-		UnityEngine.Vector3 temp = rotation * point;
+		UnityEngine.Vector3 result = rotation * point;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, rotation, point);
 		invoker.Invoke(null);
@@ -286,7 +286,7 @@ namespace Ludiq.Generated.Aot
 		// RaycastHit2D declares its own conversion to bool, and it is a struct. It therefore gets
 		// its own stub rather than reusing the Object conversion.
 		UnityEngine.RaycastHit2D a = default(UnityEngine.RaycastHit2D);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -298,7 +298,7 @@ namespace Ludiq.Generated.Aot
 		// as Quaternion does.
 		UnityEngine.Rect lhs = default(UnityEngine.Rect);
 		UnityEngine.Rect rhs = default(UnityEngine.Rect);
-		bool temp = lhs == rhs;
+		bool result = lhs == rhs;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, lhs, rhs);
 		invoker.Invoke(null);
@@ -308,7 +308,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Rect lhs = default(UnityEngine.Rect);
 		UnityEngine.Rect rhs = default(UnityEngine.Rect);
-		bool temp = lhs != rhs;
+		bool result = lhs != rhs;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Rect, UnityEngine.Rect, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, lhs, rhs);
 		invoker.Invoke(null);
@@ -318,7 +318,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -327,7 +327,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RectTransform_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -337,7 +337,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -364,7 +364,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -373,7 +373,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_ReflectionProbe_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -383,7 +383,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -393,7 +393,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -402,7 +402,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RelativeJoint2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -412,7 +412,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -422,7 +422,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -431,7 +431,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Renderer_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -441,7 +441,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -451,7 +451,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -460,7 +460,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Rendering_GraphicsSettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -470,7 +470,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -480,7 +480,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -489,7 +489,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Rendering_SortingGroup_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -499,7 +499,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -509,7 +509,7 @@ namespace Ludiq.Generated.Aot
 	{
 		// Both the getter and the setter are referenced, so neither accessor of this static
 		// property is stripped when only one of them is used in a graph.
-		UnityEngine.Color temp1 = UnityEngine.RenderSettings.fogColor;
+		UnityEngine.Color result = UnityEngine.RenderSettings.fogColor;
 		UnityEngine.RenderSettings.fogColor = default(UnityEngine.Color);
 		// The property accessor is typed on the property's value type, Color. It wraps a
 		// PropertyInfo in the same way the invokers wrap a MethodInfo.
@@ -526,7 +526,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a == b;
+		bool result = a == b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -535,7 +535,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RenderSettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -545,7 +545,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
 		UnityEngine.Object b = default(UnityEngine.Object);
-		bool temp = a != b;
+		bool result = a != b;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a, b);
 		invoker.Invoke(null);
@@ -557,7 +557,7 @@ namespace Ludiq.Generated.Aot
 		// same Object equality, since only the types decide which member is kept.
 		UnityEngine.Object x = default(UnityEngine.Object);
 		UnityEngine.Object y = default(UnityEngine.Object);
-		bool temp = x == y;
+		bool result = x == y;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, x, y);
 		invoker.Invoke(null);
@@ -566,7 +566,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RenderTexture_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool temp = (bool)a;
+		bool result = (bool)a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -576,7 +576,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object x = default(UnityEngine.Object);
 		UnityEngine.Object y = default(UnityEngine.Object);
-		bool temp = x != y;
+		bool result = x != y;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, x, y);
 		invoker.Invoke(null);
@@ -599,7 +599,7 @@ namespace Ludiq.Generated.Aot
 		UnityEngine.Vector3 worldPoint = default(UnityEngine.Vector3);
 		// GetPointVelocity returns a value, so it uses the function invoker, with the return type
 		// as the last type argument, rather than the action invoker.
-		UnityEngine.Vector3 temp = default(UnityEngine.Rigidbody).GetPointVelocity(worldPoint);
+		UnityEngine.Vector3 result = default(UnityEngine.Rigidbody).GetPointVelocity(worldPoint);
 		var invoker = new InstanceFunctionInvoker<UnityEngine.Rigidbody, UnityEngine.Vector3, UnityEngine.Vector3>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, worldPoint);
 		invoker.Invoke(null);
@@ -609,7 +609,7 @@ namespace Ludiq.Generated.Aot
 	{
 		UnityEngine.Object lhs = default(UnityEngine.Object);
 		UnityEngine.Object rhs = default(UnityEngine.Object);
-		bool temp = lhs == rhs;
+		bool result = lhs == rhs;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, lhs, rhs);
 		invoker.Invoke(null);
@@ -620,7 +620,7 @@ namespace Ludiq.Generated.Aot
 		// The operand name differs from the other conversion stubs, but this is still the
 		// UnityEngine.Object conversion to bool.
 		UnityEngine.Object exists = default(UnityEngine.Object);
-		bool temp = (bool)exists;
+		bool result = (bool)exists;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, exists);
 		invoker.Invoke(null);

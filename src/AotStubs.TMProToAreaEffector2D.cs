@@ -20,7 +20,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default(UnityEngine.Object);
 			// With both operands null, Unity's overloaded == gives true. A destroyed object also
 			// compares equal to null, unlike a plain reference test.
-			var x_op_Equality = a == b;
+			var result = a == b;
 			// The type arguments match the operator's signature exactly: two Object parameters and
 			// a bool result. This makes the generic instantiation named here the same one a
 			// reflection call on the operator needs. Changing any type argument would name a
@@ -40,7 +40,7 @@ namespace Ludiq.Generated.Aot
 			// The cast calls UnityEngine.Object's implicit bool conversion. For a null or
 			// destroyed object it gives false, so a truth test on an engine object reads "missing"
 			// and "destroyed" the same way.
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			// One Object parameter and a bool result, matching the conversion operator's
 			// signature.
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -54,7 +54,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
 			// With both operands null, != gives false, the negation of the == result above.
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -68,7 +68,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -78,7 +78,7 @@ namespace Ludiq.Generated.Aot
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -89,7 +89,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -100,7 +100,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -110,7 +110,7 @@ namespace Ludiq.Generated.Aot
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -121,7 +121,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -132,7 +132,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -142,7 +142,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AI_NavMeshAgent_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -153,7 +153,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -164,7 +164,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -174,7 +174,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AI_NavMeshData_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -185,7 +185,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -196,7 +196,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -206,7 +206,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AI_NavMeshObstacle_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -217,7 +217,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -228,7 +228,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -238,7 +238,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AI_OffMeshLink_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -249,7 +249,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -260,7 +260,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -270,7 +270,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AnchoredJoint2D_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -281,7 +281,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -292,7 +292,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -302,7 +302,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animation_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -313,7 +313,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -324,7 +324,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AnimationClip_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -345,7 +345,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -359,7 +359,7 @@ namespace Ludiq.Generated.Aot
 			// AnimationCurve.Evaluate(float).
 			UnityEngine.AnimationCurve a = default(UnityEngine.AnimationCurve);
 			float time = default(float);
-			var x_Evaluate =  a.Evaluate(time);
+			var result =  a.Evaluate(time);
 			// For an instance invoker the first type argument is the declaring type, followed by
 			// the float parameter and the float result.
 			var invoker = new Ludiq.InstanceFunctionInvoker<UnityEngine.AnimationCurve, float, float>(null);
@@ -378,7 +378,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -388,7 +388,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animations_AimConstraint_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -399,7 +399,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -410,7 +410,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -420,7 +420,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animations_LookAtConstraint_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -431,7 +431,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -442,7 +442,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -452,7 +452,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animations_ParentConstraint_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -463,7 +463,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -474,7 +474,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -484,7 +484,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animations_PositionConstraint_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -495,7 +495,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -506,7 +506,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -516,7 +516,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animations_RotationConstraint_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -527,7 +527,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -538,7 +538,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -548,7 +548,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animations_ScaleConstraint_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -559,7 +559,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -570,7 +570,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -580,7 +580,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Animator_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -591,7 +591,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -620,7 +620,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -630,7 +630,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AnimatorOverrideController_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -641,7 +641,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -654,7 +654,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Application_productName()
 		{
 			// Reading the property directly references its getter.
-			var x_get_productName = Application.productName;
+			var result = Application.productName;
 			// The accessor's type argument matches the property's string type.
 			var accessor = new Ludiq.StaticPropertyAccessor<string>(null);
 			// GetValue takes null as its target because the property is static.
@@ -683,7 +683,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Equality = a == b;
+			var result = a == b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
@@ -693,7 +693,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_AreaEffector2D_op_Implicit()
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
-			var x_op_Implicit = (bool)a;
+			var result = (bool)a;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a);
 			invoker.Invoke(null);
@@ -704,7 +704,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object a = default(UnityEngine.Object);
 			UnityEngine.Object b = default(UnityEngine.Object);
-			var x_op_Inequality = a != b;
+			var result = a != b;
 			var invoker = new Ludiq.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, a, b);
 			invoker.Invoke(null);
