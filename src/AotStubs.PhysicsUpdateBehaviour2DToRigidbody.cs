@@ -231,7 +231,7 @@ namespace Ludiq.Generated.Aot
 		float z = default(float);
 		// Quaternion.Euler has more than one overload. Passing three floats pins the float, float,
 		// float version, matched by the three float type arguments on the invoker.
-		UnityEngine.Quaternion result = UnityEngine.Quaternion.Euler(x, y, z);
+		UnityEngine.Quaternion.Euler(x, y, z);
 		var invoker = new StaticFunctionInvoker<float, float, float, UnityEngine.Quaternion>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, x, y, z);
 		invoker.Invoke(null);
@@ -599,7 +599,7 @@ namespace Ludiq.Generated.Aot
 		UnityEngine.Vector3 worldPoint = default(UnityEngine.Vector3);
 		// GetPointVelocity returns a value, so it uses the function invoker, with the return type
 		// as the last type argument, rather than the action invoker.
-		UnityEngine.Vector3 result = default(UnityEngine.Rigidbody).GetPointVelocity(worldPoint);
+		default(UnityEngine.Rigidbody).GetPointVelocity(worldPoint);
 		var invoker = new InstanceFunctionInvoker<UnityEngine.Rigidbody, UnityEngine.Vector3, UnityEngine.Vector3>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, worldPoint);
 		invoker.Invoke(null);

@@ -359,7 +359,7 @@ namespace Ludiq.Generated.Aot
 			// AnimationCurve.Evaluate(float).
 			UnityEngine.AnimationCurve a = default(UnityEngine.AnimationCurve);
 			float time = default(float);
-			var result =  a.Evaluate(time);
+			a.Evaluate(time);
 			// For an instance invoker the first type argument is the declaring type, followed by
 			// the float parameter and the float result.
 			var invoker = new Ludiq.InstanceFunctionInvoker<UnityEngine.AnimationCurve, float, float>(null);
