@@ -16,7 +16,7 @@ namespace Ludiq.Generated.Aot
 
 	/// <summary>
 	/// The method name follows the engine type the visual scripting node lists, but the conversion
-	/// to bool is declared on UnityEngine.Object. So the stub casts an Object. This shape repeats
+	/// to bool is declared on UnityEngine.Object. So the stub converts an Object. This shape repeats
 	/// for every component and settings type below.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
@@ -25,7 +25,7 @@ namespace Ludiq.Generated.Aot
 		// Only the static type of the operand matters for which operator gets referenced, so a
 		// default value is enough and no real instance is needed.
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		// The type arguments must match the operator signature exactly, here Object in and bool
 		// out. A generic wrapper with different arguments is a separate instantiation and would
 		// not keep this one alive.
@@ -63,7 +63,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_PlatformEffector2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -92,7 +92,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Playables_PlayableDirector_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -121,7 +121,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_PointEffector2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -150,7 +150,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_PolygonCollider2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -179,7 +179,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Projector_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -208,7 +208,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_QualitySettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -286,7 +286,7 @@ namespace Ludiq.Generated.Aot
 		// RaycastHit2D declares its own conversion to bool, and it is a struct. It therefore gets
 		// its own stub rather than reusing the Object conversion.
 		UnityEngine.RaycastHit2D a = default(UnityEngine.RaycastHit2D);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -327,7 +327,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RectTransform_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -373,7 +373,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_ReflectionProbe_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -402,7 +402,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RelativeJoint2D_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -431,7 +431,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Renderer_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -460,7 +460,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Rendering_GraphicsSettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -489,7 +489,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_Rendering_SortingGroup_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -535,7 +535,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RenderSettings_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -566,7 +566,7 @@ namespace Ludiq.Generated.Aot
 	public static void UnityEngine_RenderTexture_op_Implicit()
 	{
 		UnityEngine.Object a = default(UnityEngine.Object);
-		bool result = (bool)a;
+		bool result = a;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, a);
 		invoker.Invoke(null);
@@ -620,7 +620,7 @@ namespace Ludiq.Generated.Aot
 		// The operand name differs from the other conversion stubs, but this is still the
 		// UnityEngine.Object conversion to bool.
 		UnityEngine.Object exists = default(UnityEngine.Object);
-		bool result = (bool)exists;
+		bool result = exists;
 		var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
 		invoker.Invoke(null, exists);
 		invoker.Invoke(null);
