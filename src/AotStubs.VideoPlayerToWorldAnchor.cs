@@ -29,7 +29,7 @@ namespace Ludiq.Generated.Aot
             var result = arg0 == arg1;
             // The null argument leaves the invoker without a target method, so this stub only
             // works as a compile-time reference and must never be run as real logic.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are called so that each gets compiled for these generic
             // arguments; removing either one can leave that overload missing from an AOT build.
             invoker.Invoke(null, arg0, arg1);
@@ -40,13 +40,13 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            // The explicit Boolean cast uses UnityEngine.Object's implicit bool conversion, which
+            // The explicit bool cast uses UnityEngine.Object's implicit bool conversion, which
             // is true only for a live object, so a default (null) value gives false; writing the
             // cast keeps that operator reachable.
-            var result = (System.Boolean)arg0;
+            var result = (bool)arg0;
             // The two-type-argument invoker covers the single-operand conversion, unlike the
             // three-type-argument one used by the binary operators.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
         }
@@ -59,7 +59,7 @@ namespace Ludiq.Generated.Aot
             // Inequality is a separate operator method from equality and needs its own reference;
             // it is not derived from the equality stub.
             var result = arg0 != arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -74,7 +74,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 == arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -83,8 +83,8 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_WebCamTexture_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var result = (System.Boolean)arg0;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
         }
@@ -95,7 +95,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -106,7 +106,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 == arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -115,8 +115,8 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var result = (System.Boolean)arg0;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
         }
@@ -127,7 +127,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -138,7 +138,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 == arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -147,8 +147,8 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_WheelJoint2D_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var result = (System.Boolean)arg0;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
         }
@@ -159,7 +159,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -170,7 +170,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 == arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -179,8 +179,8 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var result = (System.Boolean)arg0;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
         }
@@ -191,7 +191,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -206,7 +206,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 == arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
@@ -215,8 +215,8 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_XR_WSA_WorldAnchor_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            var result = (System.Boolean)arg0;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var result = (bool)arg0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
         }
@@ -227,7 +227,7 @@ namespace Ludiq.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
         }
