@@ -605,7 +605,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Animator a = default(UnityEngine.Animator);
 			string name = default(string);
 			bool value = default(bool);
-			 a.SetBool(name, value);
+			a.SetBool(name, value);
 			// SetBool returns void, so this is an action invoker. Its type arguments are the
 			// target type and then the parameter types, with no result type.
 			var invoker = new Ludiq.InstanceActionInvoker<UnityEngine.Animator, string, bool>(null);
@@ -668,9 +668,9 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Application_Quit()
 		{
-			 // If this method ran in a player build, this line would quit the application. In the
-			 // editor, Application.Quit is ignored.
-			 Application.Quit();
+			// If this method ran in a player build, this line would quit the application. In the
+			// editor, Application.Quit is ignored.
+			Application.Quit();
 			// A static void method with no parameters needs no type arguments, so the invoker is
 			// non-generic.
 			var invoker = new Ludiq.StaticActionInvoker(null);
